@@ -1,0 +1,12 @@
+namespace VELVALIA.Updater.CL.Enums
+{
+    /// <summary>
+    /// None is the default value.
+    /// </summary>
+    public enum TransferType
+    {
+        None,
+        FTP,
+        WebClient
+    }
+}

@@ -1,0 +1,7 @@
+namespace VELVALIA.Updater.CL
+{
+    public class IService
+    {
+        public string ServiceName { get; set; }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Linq;
+
+namespace ZENDERO.CL.Helpers.Attributes
+{
+    /// <summary>
+    /// Marker attribute with no data; it can be applied to any target.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.All)]
+    public class CPDisabled : Attribute
+    {
+        public CPDisabled() : base() { }
+    }
+}
