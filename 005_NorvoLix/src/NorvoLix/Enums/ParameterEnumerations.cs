@@ -1,6 +1,5 @@
 #region
 
-using NorvoLix.Localization;
 
 #endregion
 

@@ -2,7 +2,6 @@ namespace NorvoLix.WpRules
 {
     using System;
     using System.Collections.Generic;
-    using DataTypes;
 
     public sealed class RuleItem
     {

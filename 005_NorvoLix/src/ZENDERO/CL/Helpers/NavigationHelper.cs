@@ -122,7 +122,7 @@ namespace ZENDERO.CL.Helpers
             string url = string.Format("~/Views/Attendance/MonthlyAttendance.aspx?mid={0}&uid={1}&EmplId={2}&y={3}&m={4}&df={5}&dt={6}", moduleId, userId,
                                berAzon, year, month, dateFrom, dateTo);
             // The month is padded to two digits, so "3" becomes "03".
-            string tabText = string.Format("{0}: {1}.{2}. {3}", NorvoLix.ATTENDANCE, year, month.PadLeft(2, '0'), userName);
+            string tabText = string.Format("{0}: {1}.{2}. {3}", Localization.NorvoLix.ATTENDANCE, year, month.PadLeft(2, '0'), userName);
             RegisterOpenNewTab(page, url, tabText);
         }
 
@@ -130,7 +130,7 @@ namespace ZENDERO.CL.Helpers
         {
             string url = string.Format("~/Views/Attendance/MonthlyAttendance.aspx?mid={0}&uid={1}&EmplId={2}&y={3}&m={4}&df={5}&dt={6}", moduleId, userId,
                                 berAzon, year, month, dateFrom, dateTo);
-            string tabText = string.Format("{0}: {1}.{2}. {3}", NorvoLix.ATTENDANCE, year, month.PadLeft(2, '0'), userName);
+            string tabText = string.Format("{0}: {1}.{2}. {3}", Localization.NorvoLix.ATTENDANCE, year, month.PadLeft(2, '0'), userName);
             string key = GenerateKey();
             string tabScript = GetOpenNewTabScript(key, url, tabText);
             // "return false;" cancels the postback, so the click only opens the tab.

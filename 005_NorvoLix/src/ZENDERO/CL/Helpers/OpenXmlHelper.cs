@@ -42,7 +42,7 @@ namespace ZENDERO.CL.Helpers
 
 				var sheetData = workSheet.GetFirstChild<SheetData>();
 				var rows = sheetData.Descendants<Row>();
-				var values = new Dictionary<Tuple<int, int>, string>();
+				var values = new Dictionary<System.Tuple<int, int>, string>();
 				int columnIndex =0;
 				int rowIndex = 0;
 				string value = "";
@@ -70,7 +70,7 @@ namespace ZENDERO.CL.Helpers
 						// the wrong scheme columns.
 						value = GetCellValue(package, cell, scheme != null && i < scheme.Columns.Count ? scheme.Columns[i].DataType : typeof(string))?.ToString();
 
-						values[Tuple.Create(columnIndex, rowIndex)] = value;		
+						values[System.Tuple.Create(columnIndex, rowIndex)] = value;		
 					}
 				}
 
@@ -163,10 +163,10 @@ namespace ZENDERO.CL.Helpers
 		}
 
 
-		private static string GetStoredValue(Dictionary<Tuple<int, int>, string> values, int col, int row)
+		private static string GetStoredValue(Dictionary<System.Tuple<int, int>, string> values, int col, int row)
 		{
 			string stored;
-			return values.TryGetValue(Tuple.Create(col, row), out stored) ? stored : null;
+			return values.TryGetValue(System.Tuple.Create(col, row), out stored) ? stored : null;
 		}
 
 
