@@ -7,6 +7,6 @@ namespace VELVALIA.Updater.CL.Enums
     {
         None,
         FTP,
-        WebClient
+        HTTP
     }
 }

@@ -1,12 +1,12 @@
 namespace VELVALIA.Updater.CL.Enums
 {
     /// <summary>
-    /// UpToDate is the default value.
+    /// NONE is the default value.
     /// </summary>
     public enum VersionDifference
     {
-        UpToDate,
-        NotExisting,
-        Updatable
+        NONE,
+        NOT_EXIST,
+        EXIST_BUT_UPDATED
     }
 }

@@ -1,0 +1,41 @@
+using System.Configuration;
+using VELVALIA.Updater.CL.Enums;
+
+namespace VELVALIA.Updater.BL
+{
+    /// <summary>
+    /// The updater's settings, read from the program's appSettings.
+    /// </summary>
+    public static class GlobalSettings
+    {
+        public static string UpdaterVersion { get; set; }
+
+        /// <summary>
+        /// The local folder that holds the downloaded versions, one folder per product and version.
+        /// </summary>
+        public static string VersionsBasePath { get; set; } = ConfigurationManager.AppSettings["VersionsBasePath"];
+
+        public static CloudSettings Cloud { get; } = new CloudSettings();
+
+        public class CloudSettings
+        {
+            public TransferType Type { get; set; } = ParseType(ConfigurationManager.AppSettings["CloudType"]);
+
+            /// <summary>
+            /// The FTP server's host name, or the VersionService's .asmx address.
+            /// </summary>
+            public string Host { get; set; } = ConfigurationManager.AppSettings["CloudHost"];
+
+            public string User { get; set; } = ConfigurationManager.AppSettings["CloudUser"];
+
+            public string Password { get; set; } = ConfigurationManager.AppSettings["CloudPassword"];
+
+            public int Port { get; set; } = int.TryParse(ConfigurationManager.AppSettings["CloudPort"], out int port) ? port : 0;
+
+            private static TransferType ParseType(string value)
+            {
+                return System.Enum.TryParse(value, true, out TransferType type) ? type : TransferType.None;
+            }
+        }
+    }
+}

@@ -1,0 +1,1 @@
+Worktime 1.0.0.1 database script
