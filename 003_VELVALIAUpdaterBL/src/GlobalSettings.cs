@@ -15,6 +15,11 @@ namespace VELVALIA.Updater.BL
         /// </summary>
         public static string VersionsBasePath { get; set; } = ConfigurationManager.AppSettings["VersionsBasePath"];
 
+        /// <summary>
+        /// The VersionService address used when none is given.
+        /// </summary>
+        public static string VersionServiceUrl { get; set; } = ConfigurationManager.AppSettings["VersionServiceUrl"];
+
         public static CloudSettings Cloud { get; } = new CloudSettings();
 
         public class CloudSettings
@@ -29,6 +34,11 @@ namespace VELVALIA.Updater.BL
             public string User { get; set; } = ConfigurationManager.AppSettings["CloudUser"];
 
             public string Password { get; set; } = ConfigurationManager.AppSettings["CloudPassword"];
+
+            /// <summary>
+            /// The FTP host tried when Host does not answer.
+            /// </summary>
+            public string FallbackHost { get; set; } = ConfigurationManager.AppSettings["CloudFallbackHost"];
 
             public int Port { get; set; } = int.TryParse(ConfigurationManager.AppSettings["CloudPort"], out int port) ? port : 0;
 

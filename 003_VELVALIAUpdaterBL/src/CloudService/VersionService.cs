@@ -1,5 +1,4 @@
 namespace VELVALIA.Updater.BL.CloudService {
-    using System.Configuration;
     using System.Web.Services;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
@@ -13,11 +12,10 @@ namespace VELVALIA.Updater.BL.CloudService {
     [WebServiceBindingAttribute(Name="VersionServiceSoap", Namespace="http://tempuri.org/")]
     public partial class VersionService : SoapHttpClientProtocol {
         
-        /// <remarks>The default address comes from the VersionServiceUrl app setting.</remarks>
+        /// <remarks>The default address comes from the settings.</remarks>
         public VersionService() {
-            string url = ConfigurationManager.AppSettings["VersionServiceUrl"];
-            if (!string.IsNullOrEmpty(url)) {
-                this.Url = url;
+            if (!string.IsNullOrEmpty(GlobalSettings.VersionServiceUrl)) {
+                this.Url = GlobalSettings.VersionServiceUrl;
             }
         }
         

@@ -6,7 +6,6 @@ using System.Text;
 using System.Windows.Forms;
 using VELVALIA.Updater.CL.Enums;
 using VELVALIA.WTime.Updater.Controls;
-using VELVALIA.WTime.Updater.Helper;
 
 namespace VELVALIA.WTime.Updater
 {

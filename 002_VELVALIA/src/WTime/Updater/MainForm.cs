@@ -116,7 +116,7 @@ namespace VELVALIA.WTime.Updater
             if (GlobalSettings.Cloud.Host.EndsWith(".asmx") || !protocol.CheckConnection())
             {
                 protocol.Dispose();
-                ftpClient = new FluentFTP.FtpClient("203.0.113.10", "updateuser", "FTP_PASSWORD_PLACEHOLDER");
+                ftpClient = new FluentFTP.FtpClient(GlobalSettings.Cloud.FallbackHost, "updateuser", "FTP_PASSWORD_PLACEHOLDER");
                 protocol = new VELVALIA.Updater.BL.Protocol.FTPProtocol(ftpClient);
                 if (!protocol.CheckConnection())
                 {
@@ -125,7 +125,7 @@ namespace VELVALIA.WTime.Updater
                 }
                 else
                 {
-                    GlobalSettings.Cloud.Host = "203.0.113.10";
+                    GlobalSettings.Cloud.Host = GlobalSettings.Cloud.FallbackHost;
                     GlobalSettings.Cloud.User = "updateuser";
                     GlobalSettings.Cloud.Password = "FTP_PASSWORD_PLACEHOLDER";
                 }
