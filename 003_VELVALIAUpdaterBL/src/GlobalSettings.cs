@@ -1,4 +1,5 @@
 using System.Configuration;
+using System.IO;
 using VELVALIA.Updater.CL.Enums;
 
 namespace VELVALIA.Updater.BL
@@ -11,9 +12,10 @@ namespace VELVALIA.Updater.BL
         public static string UpdaterVersion { get; set; }
 
         /// <summary>
-        /// The local folder that holds the downloaded versions, one folder per product and version.
+        /// The local folder that holds the downloaded versions, one folder per product and version; a
+        /// relative setting is taken from the start folder.
         /// </summary>
-        public static string VersionsBasePath { get; set; } = ConfigurationManager.AppSettings["VersionsBasePath"];
+        public static string VersionsBasePath { get; set; } = string.IsNullOrEmpty(ConfigurationManager.AppSettings["VersionsBasePath"]) ? null : Path.GetFullPath(ConfigurationManager.AppSettings["VersionsBasePath"]);
 
         /// <summary>
         /// The VersionService address used when none is given.

@@ -98,11 +98,11 @@ namespace VELVALIA.Updater.Dialogs
             // grdCustomer
             // 
             this.grdCustomer.Anchor = ((AnchorStyles)(((AnchorStyles.Top | AnchorStyles.Left) | AnchorStyles.Right)));
-            this.grdCustomer.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.grdCustomer.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.grdCustomer.Columns.AddRange(new DataGridViewColumn[] {
             this.Name,
             this.Code});
+            this.grdCustomer.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.grdCustomer.Location = new Point(13, 34);
             this.grdCustomer.Name = "grdCustomer";
             this.grdCustomer.Size = new Size(775, 404);

@@ -38,3 +38,38 @@ namespace VELVALIA.Updater.Tests
         }
     }
 }
+
+namespace VELVALIA.Updater.Tests
+{
+    /// <summary>
+    /// Answers the message boxes that a tested path shows, and keeps their captions.
+    /// </summary>
+    sealed class MessageBoxAnswer : System.IDisposable
+    {
+        private readonly Timer timer = new Timer { Interval = 100 };
+
+        public System.Collections.Generic.List<string> Captions { get; } = new System.Collections.Generic.List<string>();
+
+        public MessageBoxAnswer(DialogResult answer)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms)
+                {
+                    if (form.GetType().Name == "MessageBoxForm" && form.Visible)
+                    {
+                        Captions.Add(form.Text);
+                        form.DialogResult = answer;
+                        return;
+                    }
+                }
+            };
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+        }
+    }
+}
