@@ -13,6 +13,7 @@ namespace VELVALIA.Updater.Tests
     /// Run without MONO_IOMAP (see .ci/run): the dialogs join no paths with backslashes, and c:\Clients.xml
     /// is then a file of that name in the working folder.
     /// </summary>
+    [Trait("Run", "WithoutIomap")]
     public class DialogTests
     {
         [Fact]

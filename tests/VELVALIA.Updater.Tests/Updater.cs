@@ -27,6 +27,8 @@ namespace VELVALIA.Updater.Tests
             GlobalSettings.Cloud.Port = Cloud.FtpPort;
             GlobalSettings.Cloud.User = Cloud.User;
             GlobalSettings.Cloud.Password = Cloud.Password;
+            // Nothing listens on 127.0.0.1:21.
+            GlobalSettings.Cloud.FallbackHost = "127.0.0.1";
             var form = new MainForm();
             form.Show();
             return form;

@@ -68,7 +68,13 @@ namespace ZENDERO.CL.Helpers
                 }
             }
 
-            return CSVtoDataTable(strFilePath, separatorChar, dt);
+            // The overload reads the header line again as the first row; it is dropped.
+            dt = CSVtoDataTable(strFilePath, separatorChar, dt);
+            if (dt.Rows.Count > 0)
+            {
+                dt.Rows.RemoveAt(0);
+            }
+            return dt;
         }
 
         /// <summary>

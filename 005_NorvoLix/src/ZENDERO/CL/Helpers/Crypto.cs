@@ -61,7 +61,8 @@ namespace ZENDERO.CL.Helpers
             System.Security.Cryptography.Rijndael alg = System.Security.Cryptography.Rijndael.Create();
 
             alg.Key = Key;
-             
+            // A fixed IV, the same as EncryptByteArray's; a new Rijndael gets a random one.
+            alg.IV = IV_192.Take(alg.BlockSize / 8).ToArray();
             System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(ms, alg.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Write);
             cs.Write(data, 0, data.Length);
             cs.Close();
@@ -77,7 +78,7 @@ namespace ZENDERO.CL.Helpers
             System.Security.Cryptography.Rijndael alg = System.Security.Cryptography.Rijndael.Create();
 
             alg.Key = Key;
-            
+            alg.IV = IV_192.Take(alg.BlockSize / 8).ToArray();
             System.Security.Cryptography.CryptoStream cs = new System.Security.Cryptography.CryptoStream(ms, alg.CreateEncryptor(), System.Security.Cryptography.CryptoStreamMode.Write);
             cs.Write(data, 0, data.Length);
             cs.Close();
