@@ -19,7 +19,6 @@ namespace FontAwesome.Sharp
     /// <summary>The icons the designers name.</summary>
     public enum IconChar
     {
-        None,
         Bell,
         CalendarTimes,
         Check,

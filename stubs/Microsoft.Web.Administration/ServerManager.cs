@@ -53,11 +53,8 @@ namespace Microsoft.Web.Administration
     {
         internal Site(XElement element)
         {
-            Name = (string)element.Attribute("name");
             Applications = element.Elements("application").Select(e => new Application(e)).ToList();
         }
-
-        public string Name { get; }
 
         public IList<Application> Applications { get; }
     }
@@ -66,12 +63,9 @@ namespace Microsoft.Web.Administration
     {
         internal Application(XElement element)
         {
-            Path = (string)element.Attribute("path");
             ApplicationPoolName = (string)element.Attribute("applicationPool");
             VirtualDirectories = element.Elements("virtualDirectory").Select(e => new VirtualDirectory(e)).ToList();
         }
-
-        public string Path { get; }
 
         public string ApplicationPoolName { get; }
 
