@@ -10,8 +10,6 @@ namespace VELVALIA.Updater.BL
     {
         public Product Product { get; }
 
-        public IProgress<double> Progress { get; }
-
         protected ProductHandler(Product product)
         {
             Product = product;
@@ -19,7 +17,6 @@ namespace VELVALIA.Updater.BL
 
         protected ProductHandler(IProgress<double> progress)
         {
-            Progress = progress;
         }
 
         public abstract string GetConnectionString();
