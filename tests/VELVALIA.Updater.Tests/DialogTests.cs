@@ -41,6 +41,9 @@ namespace VELVALIA.Updater.Tests
                 Assert.Equal("Server=.;Password=x", Crypto.DecryptAES128(result.Text, "own key"));
                 var keyLine = appConfig.Text.Split('\n').Single(l => l.Contains("encryptKey"));
                 Assert.Equal("own key", Crypto.DecryptAES128(keyLine.Split('"')[3]));
+                Updater.Find<CheckBox>(dlg, "chkUseOwnKey").Checked = false;
+                Assert.Equal("Server=.;Password=x", Crypto.DecryptAES128(result.Text, Crypto.EncryptionKey));
+                Assert.DoesNotContain("encryptKey", appConfig.Text);
 
                 Updater.Find<Button>(dlg, "btnCopyAppConfig").PerformClick();
                 Assert.Equal(appConfig.Text, Clipboard.GetText());

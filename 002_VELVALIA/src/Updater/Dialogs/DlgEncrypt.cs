@@ -107,6 +107,7 @@ namespace VELVALIA.Updater.Dialogs
         private void chkUseOwnKey_CheckedChanged(object sender, EventArgs e)
         {
             txtEncryptKey.Enabled = chkUseOwnKey.Checked;
+            Encrypt();
         }
 
         private void txtEncryptKey_TextChanged(object sender, EventArgs e)
