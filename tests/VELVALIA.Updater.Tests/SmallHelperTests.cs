@@ -27,7 +27,9 @@ namespace VELVALIA.Updater.Tests
         public void Localization_FindsTheKeysTheCodeReads_AndGivesNullForOthers()
         {
             Assert.Equal("Attendance", ZENDERO.CL.Localization.NorvoLix.ATTENDANCE);
-            Assert.Null(ZENDERO.CL.Localization.NorvoLix.ABSENCE);
+            Assert.Equal("absence request\napproved", ZENDERO.CL.Localization.NorvoLix.ABSENCE_REQUEST_APPROVED_TILE);
+            Assert.Equal("A konfigurációs file nem létezik. {0}. \nFutás elôtt adja meg a -configfile opciót: javamanager -configfile <joker>", ZENDERO.CL.Localization.NorvoLix.IMM_MISSING_CONFIG_FILE);
+            Assert.Null(ZENDERO.CL.Localization.NorvoLix.RECORDABLE);
             Assert.Null(Cafeteria.Account);
             Assert.Null(Validation.ALLOWANCE_NOT_VALID);
             Assert.Null(Parameters.ResourceManager.GetString("ANY"));
