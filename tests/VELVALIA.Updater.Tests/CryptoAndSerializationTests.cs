@@ -71,8 +71,15 @@ namespace VELVALIA.Updater.Tests
             Assert.Contains("<Name>Ann</Name>", Serialization.XmlSerializeToString(sample));
             var xml = Serialization.SerializeObject(typeof(Sample), sample);
             Assert.Equal("Ann", ((Sample)Serialization.DeserializeObject(typeof(Sample), xml)).Name);
+            Assert.Equal("Sample", Serialization.StringToXml(xml).DocumentElement.Name);
             Assert.Equal(8, Serialization.XmlDeserialize<Sample>(Serialization.XmlSerialize<Sample>(sample)).Hours);
             Assert.Equal(8, sample.CloneXML<Sample>().Hours);
+
+            File.WriteAllText(path, "an older and longer text");
+            Serialization.StreamToFile(path, (Stream)new MemoryStream(Encoding.UTF8.GetBytes("new")));
+            Assert.Equal("new", File.ReadAllText(path));
+            File.WriteAllText(path, "new", Encoding.Unicode);
+            Assert.Equal(Encoding.Unicode, Serialization.GetFileEncoding(path));
         }
 
         [Fact]

@@ -44,26 +44,33 @@ namespace VELVALIA.Updater.Tests
                 var styles = workbook.AddNewPart<WorkbookStylesPart>();
                 styles.Stylesheet = new Stylesheet(new CellFormats(new CellFormat { NumberFormatId = 0 }));
                 var strings = workbook.AddNewPart<SharedStringTablePart>();
-                strings.SharedStringTable = new SharedStringTable(new[] { "Name", "Hours", "Ann", "Bob" }.Select(t => new SharedStringItem(new Text(t))));
+                strings.SharedStringTable = new SharedStringTable(new[] { "Name", "Hours", "Ann", "Bob", "Day" }.Select(t => new SharedStringItem(new Text(t))));
                 var sheet = workbook.AddNewPart<WorksheetPart>();
                 Cell Text(string reference, int index) => new Cell { CellReference = reference, DataType = CellValues.SharedString, CellValue = new CellValue(index.ToString()) };
                 Cell Number(string reference, string value) => new Cell { CellReference = reference, CellValue = new CellValue(value) };
-                sheet.Worksheet = new Worksheet(new SheetDimension { Reference = "A1:B3" }, new SheetData(
-                    new Row(Text("A1", 0), Text("B1", 1)) { RowIndex = 1 },
+                sheet.Worksheet = new Worksheet(new SheetDimension { Reference = "A1:C4" }, new SheetData(
+                    new Row(Text("A1", 0), Text("B1", 1), Text("C1", 4)) { RowIndex = 1 },
                     new Row(Text("A2", 2), Number("B2", "8")) { RowIndex = 2 },
-                    new Row(Text("A3", 3), Number("B3", "6")) { RowIndex = 3 }));
+                    new Row(Text("A3", 3), Number("B3", "7.5")) { RowIndex = 3 },
+                    new Row(Number("C4", "45000")) { RowIndex = 4 }));
                 workbook.Workbook.AppendChild(new Sheets(new Sheet { Name = "Hours", SheetId = 1, Id = workbook.GetIdOfPart(sheet) }));
             }
 
             var table = OpenXmlHelper.ExcelWorksheetToDataTable(path, "Hours");
-            Assert.Equal(2, table.Rows.Count);
-            Assert.Equal(new object[] { "Ann", "8" }, table.Rows[0].ItemArray);
+            Assert.Equal(new[] { "Name", "Hours", "Day" }, table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal(3, table.Rows.Count);
+            Assert.Equal(new object[] { "Ann", "8", System.DBNull.Value }, table.Rows[0].ItemArray);
 
             var scheme = new DataTable();
             scheme.Columns.Add("Name", typeof(string));
-            scheme.Columns.Add("Hours", typeof(int));
+            scheme.Columns.Add("Hours", typeof(double));
+            scheme.Columns.Add("Day", typeof(System.DateTime));
             table = OpenXmlHelper.ExcelWorksheetToDataTable(path, "Hours", scheme);
-            Assert.Equal(6, table.Rows[1]["Hours"]);
+            Assert.Equal(7.5, table.Rows[1]["Hours"]);
+            Assert.Equal(new System.DateTime(2023, 3, 15), table.Rows[2]["Day"]);
+
+            table = OpenXmlHelper.ReadExcel(path);
+            Assert.Equal(new object[] { System.DBNull.Value, System.DBNull.Value, "45000" }, table.Rows[2].ItemArray);
             Assert.Throws<System.Exception>(() => OpenXmlHelper.ExcelWorksheetToDataTable(path, "Missing"));
         }
 

@@ -14,6 +14,7 @@ namespace VELVALIA.Updater.Tests
         public void StringAndTypeHelpers()
         {
             Assert.True(StringHelper.IsNullOrEmpty("  "));
+            Assert.True(StringHelper.IsNullOrEmpty(null));
             Assert.False(StringHelper.IsNullOrEmpty("x"));
             Assert.Equal("b", StringHelper.NVL(null, "b"));
             Assert.Equal("a", StringHelper.NVL("a", "b"));
@@ -54,6 +55,8 @@ namespace VELVALIA.Updater.Tests
             Assert.True(Mail.IsMailAddressValid("ann.lee@company.example"));
             Assert.False(Mail.IsMailAddressValid("ann.lee"));
             Assert.False(Mail.IsMailAddressValid(" "));
+            Assert.False(Mail.IsMailAddressValid("john smith@example.com"));
+            Assert.False(Mail.IsMailAddressValid("a@b.c;DROP"));
 
             var subject = "New version " + Guid.NewGuid().ToString("N");
             Assert.Equal("", Mail.Send("updater@company.example", "ann@company.example", subject, "1.0.0.5 is out", "127.0.0.1"));

@@ -27,11 +27,11 @@ namespace VELVALIA.Updater.Tests
             EntityTrace.Initialize();
             EntityTrace.SetUserIdToLogger("42");
             EntityTrace.Info("Product", "entity " + marker);
-            EntityTrace.DumpData("42", "Save", new Sample { Name = "Ann", Hours = 8 }, 0, false);
+            EntityTrace.DumpData("42", "Save", new Sample { Name = "Ann", Hours = 8 });
 
             var log = ReadLog();
             Assert.Contains("INFO  NorvoLix -1  - Updater - " + marker, log);
-            Assert.Contains("ERROR NorvoLix -1  - failed " + marker, log);
+            Assert.Contains("ERROR NorvoLix -1  - Updater - failed " + marker, log);
             Assert.Contains("INFO  DAL 42 Product - entity " + marker, log);
             Assert.Contains("INFO  DAL 42 Sample - \tVELVALIA.Updater.Tests.Sample\tName = Ann\tHours = 8", log);
         }

@@ -145,6 +145,7 @@ namespace ZENDERO.CL.Helpers
       
         public static void DumpData(string userID, string action, object entity)
         {
+            DumpData(userID, action, entity, 0, false);
         }
 
         public static void DumpData(string userID, string action, object entity, int level, bool htmlOutput)

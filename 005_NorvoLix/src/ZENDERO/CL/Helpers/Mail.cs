@@ -21,7 +21,7 @@ namespace ZENDERO.CL.Helpers
                 return false;
             }
 
-            string pattern = @"\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*";
+            string pattern = @"^\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$";
             Match m = Regex.Match(mailAddr, pattern);
             return m.Success;
         }

@@ -65,10 +65,7 @@ namespace ZENDERO.CL.Helpers
 						if (columnIndex < 0 || columnIndex >= maxColumnIndex || rowIndex < 0 || rowIndex >= maxRowIndex)
 							continue;
 
-						// The scheme column is picked by the cell's position within its row, not
-						// by its column letter, so a row that skips empty cells takes types from
-						// the wrong scheme columns.
-						value = GetCellValue(package, cell, scheme != null && i < scheme.Columns.Count ? scheme.Columns[i].DataType : typeof(string))?.ToString();
+						value = GetCellValue(package, cell, scheme != null && columnIndex < scheme.Columns.Count ? scheme.Columns[columnIndex].DataType : typeof(string))?.ToString();
 
 						values[System.Tuple.Create(columnIndex, rowIndex)] = value;		
 					}
@@ -90,7 +87,8 @@ namespace ZENDERO.CL.Helpers
 				{
 					for (int i = 0; i < maxColumnIndex; i++)
 					{
-						dataTable.Columns.Add("Column_" + i.ToString());
+						string header = isFirstRowHeaderRow ? GetStoredValue(values, i, 0) : null;
+						dataTable.Columns.Add(string.IsNullOrWhiteSpace(header) ? "Column_" + i.ToString() : header);
 					}
 				}
 
@@ -256,20 +254,19 @@ namespace ZENDERO.CL.Helpers
 
 					for (int j = 0; j < row1.Descendants<Cell>().Count(); j++)
 					{
-						// Cells past the last table column are ignored; cells are matched by
-						// position, so skipped empty cells shift later values left.
-						if (j >= dt.Columns.Count)
+						Cell cell = row1.Descendants<Cell>().ElementAt(j);
+						// Each cell goes to the column of its reference; cells past the last table
+						// column are ignored.
+						int col = GetColumnIndexByName(cell.CellReference);
+						if (col >= dt.Columns.Count)
 							continue;
 
-						Cell cell = row1.Descendants<Cell>().ElementAt(j);
-
-						
-						var type = dt.Columns.Count> j ? dt.Columns[j].DataType : typeof(string);
+						var type = dt.Columns.Count> col ? dt.Columns[col].DataType : typeof(string);
 						var dtCell = GetCellValue(doc, cell, type);
 
 						try
 						{
-							tempRow[j] = dtCell;
+							tempRow[col] = dtCell;
 						}
 						catch (Exception)
 						{
@@ -277,7 +274,7 @@ namespace ZENDERO.CL.Helpers
 							{
 								// A value the column rejects gets one converted retry; if that
 								// also fails the exception reaches the caller.
-								tempRow[j] = Convert.ChangeType(dtCell, type);
+								tempRow[col] = Convert.ChangeType(dtCell, type);
 							}
 							catch
 							{
@@ -359,10 +356,8 @@ namespace ZENDERO.CL.Helpers
 			if (type == typeof(double) || type == typeof(double?))
 			{
 				double numValue = 0;
-				// Dots are turned into commas before parsing with the current culture, so "3.5"
-				// reads as 3.5 only where the comma is the decimal separator; elsewhere the comma
-				// can be taken as a group separator.
-				if (double.TryParse(value.Replace('.', ','), out numValue))
+				// Excel stores numbers in the invariant form, such as "3.5".
+				if (double.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out numValue))
 				{
 					return numValue;
 				}
@@ -371,7 +366,7 @@ namespace ZENDERO.CL.Helpers
 			if (type == typeof(decimal) || type == typeof(decimal?))
 			{
 				decimal numValue = 0;
-				if (decimal.TryParse(value.Replace('.', ','), out numValue))
+				if (decimal.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out numValue))
 				{
 					return numValue;
 				}

@@ -256,7 +256,7 @@ namespace ZENDERO.CL.Helpers
         }
         public static void StreamToFile(string strFile, Stream stream)
         {
-            using (Stream destination = File.OpenWrite(strFile))
+            using (Stream destination = new FileStream(strFile, FileMode.Create, FileAccess.Write))
             {
                 byte[] buffer = new byte[8192];
                 int bytesRead;
@@ -364,7 +364,7 @@ namespace ZENDERO.CL.Helpers
                 ms = new MemoryStream();
 
                 XmlSerializer xSerializer = new XmlSerializer(type);
-                xtWriter = new XmlTextWriter(ms, System.Text.Encoding.UTF8);
+                xtWriter = new XmlTextWriter(ms, new System.Text.UTF8Encoding(false));
 
                 xSerializer.Serialize(xtWriter, rootData);
 
@@ -666,6 +666,7 @@ namespace ZENDERO.CL.Helpers
         {
             System.Text.Encoding returnValue = null;
             StreamReader reader = new StreamReader(fileName, true);
+            reader.Peek();
             returnValue = reader.CurrentEncoding;
             reader.Close();
             return returnValue;

@@ -6,7 +6,7 @@ namespace ZENDERO.CL.Helpers
     public static class ServiceInstaller
     {
         private static readonly string _exePath =
-                System.Reflection.Assembly.GetExecutingAssembly().Location;
+                System.Reflection.Assembly.GetEntryAssembly().Location;
         public static bool Install()
         {
             return Install(_exePath);

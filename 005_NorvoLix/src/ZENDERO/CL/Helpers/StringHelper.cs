@@ -29,7 +29,7 @@ namespace ZENDERO.CL.Helpers
                 return string.IsNullOrEmpty(param.Trim());
 
             }
-            return false;
+            return true;
         }
 
 

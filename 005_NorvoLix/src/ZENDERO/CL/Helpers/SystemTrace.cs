@@ -83,7 +83,7 @@ namespace ZENDERO.CL.Helpers
                     errmsg += ex.InnerException.Message + ex.InnerException.StackTrace;
                 }
                 SetUserIdToLogger();
-                m_Logger.Error(errmsg);
+                m_Logger.Error(className + " - " + errmsg);
             }
         }
 
