@@ -92,10 +92,23 @@ namespace VELVALIA.Updater.Tests
 
             GlobalSettings.UpdaterVersion = "1.0.0.4";
             Assert.True(protocol.IsNewUpdaterVersion(out string remotePath));
-            Assert.Equal("/Unit4Work/Versions/Updater/1.0.0.5.zip", remotePath);
+            Assert.Equal("/Unit4Work/Versions/Updater/1.0.0.10.zip", remotePath);
 
-            GlobalSettings.UpdaterVersion = "1.0.0.5";
+            GlobalSettings.UpdaterVersion = "1.0.0.10";
             Assert.False(protocol.IsNewUpdaterVersion(out remotePath));
+
+            // A newer updater whose parts have fewer digits than the local version's.
+            var newer = Path.Combine(Cloud.Folder, "Unit4Work", "Versions", "Updater", "1.0.1.0.zip");
+            File.WriteAllText(newer, "updater 1.0.1.0");
+            try
+            {
+                Assert.True(protocol.IsNewUpdaterVersion(out remotePath));
+                Assert.Equal("/Unit4Work/Versions/Updater/1.0.1.0.zip", remotePath);
+            }
+            finally
+            {
+                File.Delete(newer);
+            }
         }
     }
 }

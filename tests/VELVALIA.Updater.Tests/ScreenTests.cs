@@ -24,7 +24,7 @@ namespace VELVALIA.Updater.Tests
                 var check = Updater.Find<Button>(maintain, "btnCheck");
                 check.PerformClick();
                 Assert.Equal(VersionDifference.NOT_EXIST, maintain.Results.Single(s => s.Version == "1.0.0.1").Difference);
-                Assert.Contains("/Unit4Work/Versions/Updater/1.0.0.5.zip", Updater.Find<Label>(maintain, "lblMessage").Text);
+                Assert.Contains("/Unit4Work/Versions/Updater/1.0.0.10.zip", Updater.Find<Label>(maintain, "lblMessage").Text);
                 Assert.Equal(OperationResultEnum.SUCCESSED, maintain.ProcessStateList.Last().State);
 
                 var list = Updater.Find<ListView>(maintain, "lvResults");

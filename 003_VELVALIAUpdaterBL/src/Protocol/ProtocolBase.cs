@@ -83,15 +83,15 @@ namespace VELVALIA.Updater.BL.Protocol
             if (files == null || files.Length == 0)
                 return false;
 
-            var lastVersion = files.OrderByDescending(o => o.Name).FirstOrDefault();
+            var lastVersion = files.OrderByDescending(o => new Version(o.Name.Replace(".zip", ""))).FirstOrDefault();
             if (lastVersion == null)
                 return false;
 
-            var lastVersionNo = GlobalSettings.UpdaterVersion.Replace(".", "");
-            var actVersion = lastVersion.Name.Replace(".zip", "").Replace(".", "");
+            var lastVersionNo = new Version(GlobalSettings.UpdaterVersion);
+            var actVersion = new Version(lastVersion.Name.Replace(".zip", ""));
             remotePath = lastVersion.FullName;
 
-            return int.Parse(lastVersionNo) < int.Parse(actVersion);
+            return lastVersionNo < actVersion;
         }
     }
 }
