@@ -42,6 +42,13 @@ namespace VELVALIA.Updater.BL
             /// </summary>
             public string FallbackHost { get; set; } = ConfigurationManager.AppSettings["CloudFallbackHost"];
 
+            /// <summary>
+            /// The account that the fallback host is logged in with.
+            /// </summary>
+            public string FallbackUser { get; set; } = ConfigurationManager.AppSettings["CloudFallbackUser"];
+
+            public string FallbackPassword { get; set; } = ConfigurationManager.AppSettings["CloudFallbackPassword"];
+
             public int Port { get; set; } = int.TryParse(ConfigurationManager.AppSettings["CloudPort"], out int port) ? port : 0;
 
             private static TransferType ParseType(string value)

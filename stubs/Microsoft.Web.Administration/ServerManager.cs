@@ -1,9 +1,10 @@
 // Stand-in for Microsoft.Web.Administration, which is not served here, and for IIS, which cannot run
 // here. ServerManager reads the sites, applications and application pools from an XML file laid out
 // like IIS's applicationHost.config (system.applicationHost/applicationPools and sites), and writes a
-// pool's new state back to it when the pool starts or stops, and counts its recycles, so that the
-// next ServerManager sees them. The file is the one the APPLICATIONHOST_CONFIG environment variable
-// names, else applicationHost.config in the program's base folder.
+// pool's new state back to it when the pool starts or stops (a stopped pool is Stopping for half a
+// second), and counts its recycles, so that the next ServerManager sees them. The file is the one
+// the APPLICATIONHOST_CONFIG environment variable names, else applicationHost.config in the
+// program's base folder.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -98,8 +99,22 @@ namespace Microsoft.Web.Administration
 
         public string Name => (string)element.Attribute("name");
 
-        /// <summary>A pool with no recorded state is started, as IIS starts its pools.</summary>
-        public ObjectState State => element.Attribute("state") == null ? ObjectState.Started : (ObjectState)Enum.Parse(typeof(ObjectState), (string)element.Attribute("state"));
+        /// <summary>
+        /// A pool with no recorded state is started, as IIS starts its pools. A stopping pool has
+        /// stopped half a second after Stop, as IIS stops a pool a while after Stop returns.
+        /// </summary>
+        public ObjectState State
+        {
+            get
+            {
+                var state = element.Attribute("state") == null ? ObjectState.Started : (ObjectState)Enum.Parse(typeof(ObjectState), (string)element.Attribute("state"));
+                if (state == ObjectState.Stopping && DateTime.UtcNow.Ticks - ((long?)element.Attribute("stopping") ?? 0) > TimeSpan.TicksPerSecond / 2)
+                {
+                    return SetState(ObjectState.Stopped);
+                }
+                return state;
+            }
+        }
 
         public ObjectState Start()
         {
@@ -108,7 +123,8 @@ namespace Microsoft.Web.Administration
 
         public ObjectState Stop()
         {
-            return SetState(ObjectState.Stopped);
+            element.SetAttributeValue("stopping", DateTime.UtcNow.Ticks);
+            return SetState(ObjectState.Stopping);
         }
 
         /// <summary>Counts the recycles of the pool in the file's "recycles" attribute.</summary>

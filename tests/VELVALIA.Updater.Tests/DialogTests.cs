@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using VELVALIA.Updater.BE;
 using VELVALIA.Updater.Dialogs;
@@ -41,6 +42,11 @@ namespace VELVALIA.Updater.Tests
                 Assert.Equal("Server=.;Password=x", Crypto.DecryptAES128(result.Text, "own key"));
                 var keyLine = appConfig.Text.Split('\n').Single(l => l.Contains("encryptKey"));
                 Assert.Equal("own key", Crypto.DecryptAES128(keyLine.Split('"')[3]));
+                // DES has no own key, so the config names none.
+                Updater.Find<RadioButton>(dlg, "rbDESCrypto").Checked = true;
+                Assert.Equal(Crypto.Encrypt("Server=.;Password=x"), result.Text);
+                Assert.DoesNotContain("encryptKey", appConfig.Text);
+                Updater.Find<RadioButton>(dlg, "rbAES128").Checked = true;
                 Updater.Find<CheckBox>(dlg, "chkUseOwnKey").Checked = false;
                 Assert.Equal("Server=.;Password=x", Crypto.DecryptAES128(result.Text, Crypto.EncryptionKey));
                 Assert.DoesNotContain("encryptKey", appConfig.Text);
@@ -129,12 +135,28 @@ namespace VELVALIA.Updater.Tests
                 Assert.Equal("<style></style><p>#Name#, a new version</p>", File.ReadAllText(html));
                 Assert.Equal("<style>" + css + "</style><p>#Name#, a new version</p>", File.ReadAllText(preview));
             }
+
+            // A first run without Templates: the preview has no stylesheet to inline. The first
+            // client goes into the list that the missing Clients.xml left empty.
+            Directory.Delete(Path.Combine(dir, "Templates"), true);
+            using (new MessageBoxAnswer(DialogResult.OK))
+            using (var dlg = new DlgAddRelease())
+            {
+                Assert.Contains("<style></style>", File.ReadAllText(Path.Combine(dir, "Templates", "NewVersionTemplate.tmp.html")));
+                dlg.Show();
+                Updater.Find<TabControl>(dlg, "tbcEditContent").SelectedTab = dlg.tbpClients;
+                using (new MessageBoxAnswer(DialogResult.OK, "DlgEditClient"))
+                {
+                    Updater.Find<Button>(dlg, "btnNew").PerformClick();
+                }
+                Assert.Single(Serialization.XmlDeserializeFromFile<ClientDatas>(@"c:\Clients.xml").ClientList);
+            }
         }
 
         [Fact]
         public void EditClient_MarksNewClientsC_AndChangedOnesU()
         {
-            var customers = new List<Customer> { new Customer { Name = "Acme", Code = "acme" } };
+            var customers = new List<Customer> { new Customer { Name = "Acme", Code = "acme" }, new Customer { Name = "VT Soft", Code = "vtsoft" } };
             using (var dlg = new DlgEditClient(customers, null))
             {
                 dlg.txtName.Text = "Bob";
@@ -142,7 +164,7 @@ namespace VELVALIA.Updater.Tests
                 Assert.Equal("C", dlg.Client.RowState);
                 Assert.Equal("bob@acme.test", dlg.Client.Email);
             }
-            var existing = new ClientData { Name = "Ann", Email = "ann@acme.test", CustomerCode = "acme" };
+            var existing = new ClientData { Name = "Ann", Email = "ann@vt.test", CustomerCode = "vtsoft" };
             using (var dlg = new DlgEditClient(customers, existing))
             {
                 dlg.Show();
@@ -150,6 +172,22 @@ namespace VELVALIA.Updater.Tests
                 dlg.txtName.Text = "Anna";
                 Assert.Equal("U", dlg.Client.RowState);
                 Assert.Equal("Anna", existing.Name);
+
+                // The customer list edited and confirmed with OK keeps the client's customer.
+                using (new MessageBoxAnswer(DialogResult.OK, "dlgCustomer"))
+                {
+                    typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Updater.Find<LinkLabel>(dlg, "lblCustomer"), new object[] { System.EventArgs.Empty });
+                }
+                Assert.Equal("vtsoft", dlg.Client.CustomerCode);
+            }
+
+            // A client with no customer gets none, and stays unchanged.
+            var noCustomer = new ClientData { Name = "Al", Email = "al@acme.test" };
+            using (var dlg = new DlgEditClient(customers, noCustomer))
+            {
+                dlg.Show();
+                Assert.Null(dlg.Client.CustomerCode);
+                Assert.Null(dlg.Client.RowState);
             }
         }
 

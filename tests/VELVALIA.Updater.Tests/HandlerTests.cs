@@ -27,6 +27,16 @@ namespace VELVALIA.Updater.Tests
             Assert.Equal("127.0.0.1", saved["CloudHost"].Value);
         }
 
+        [Fact]
+        public void ScriptHandler_ReportsScriptsThatFailOnEveryPass()
+        {
+            var dir = Cloud.NewTempFolder();
+            File.WriteAllText(Path.Combine(dir, "Tables.sql"), "CREATE TABLE T (Id int)\ngo\n");
+            // Nothing listens on 127.0.0.1:1, so the script fails on each pass.
+            var error = Assert.Throws<InvalidOperationException>(() => ScriptHandler.UpdateScheme("Server=127.0.0.1,1;Database=WT;User ID=sa;Password=x;Connect Timeout=1", "PY", "WT", dir));
+            Assert.Contains("Tables.sql", error.Message);
+        }
+
         static string NewApplicationHost()
         {
             var path = Path.Combine(Cloud.NewTempFolder(), "applicationHost.config");
@@ -68,8 +78,9 @@ namespace VELVALIA.Updater.Tests
             var path = NewApplicationHost();
             var app = IISHandler.GetAppPoolOfPath("/WTime");
 
+            // The pool is still stopping when Stop returns; Start waits for it.
             IISHandler.Stop(app);
-            Assert.Equal("Stopped", Pool(path, "WTimePool", "state"));
+            Assert.Equal("Stopping", Pool(path, "WTimePool", "state"));
             Assert.Null(Pool(path, "OtherPool", "state"));
             IISHandler.Start(app);
             Assert.Equal("Started", Pool(path, "WTimePool", "state"));

@@ -44,7 +44,8 @@ namespace VELVALIA.Updater.Tests
 namespace VELVALIA.Updater.Tests
 {
     /// <summary>
-    /// Answers the message boxes that a tested path shows, and keeps their captions.
+    /// Answers the message boxes (or the dialogs of the given form type) that a tested path shows,
+    /// and keeps their captions.
     /// </summary>
     sealed class MessageBoxAnswer : System.IDisposable
     {
@@ -52,13 +53,13 @@ namespace VELVALIA.Updater.Tests
 
         public System.Collections.Generic.List<string> Captions { get; } = new System.Collections.Generic.List<string>();
 
-        public MessageBoxAnswer(DialogResult answer)
+        public MessageBoxAnswer(DialogResult answer, string formType = "MessageBoxForm")
         {
             timer.Tick += (s, e) =>
             {
                 foreach (Form form in Application.OpenForms)
                 {
-                    if (form.GetType().Name == "MessageBoxForm" && form.Visible)
+                    if (form.GetType().Name == formType && form.Visible)
                     {
                         Captions.Add(form.Text);
                         form.DialogResult = answer;

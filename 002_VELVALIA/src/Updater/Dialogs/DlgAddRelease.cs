@@ -13,7 +13,8 @@ namespace VELVALIA.Updater.Dialogs
     {
         private string Temp = Path.Combine(Directory.GetCurrentDirectory(), "Templates", "NewVersionTemplate.tmp.html");
         private string htmlPath = Path.Combine(Directory.GetCurrentDirectory(), "Templates", "NewVersionTemplate.html");
-        public ClientDatas Clients { get; set; }
+        private string stylePath = Path.Combine(Directory.GetCurrentDirectory(), "Templates", "Style.min.css");
+        public ClientDatas Clients { get; set; } = new ClientDatas();
 
         public DlgAddRelease()
         {
@@ -38,9 +39,9 @@ namespace VELVALIA.Updater.Dialogs
         private void RtbContent_TextChanged(object sender, EventArgs e)
         {
             // The preview copy gets the stylesheet inlined in place of the literal empty style
-            // tag. If that tag is edited or removed from the template, the preview renders without
-            // styles. Style.min.css must exist in Templates, or ReadAllText throws.
-            File.WriteAllText(Temp, rtbContent.Text.Replace("<style></style>", "<style>" + File.ReadAllText(Path.Combine(Directory.GetCurrentDirectory(), "Templates", "Style.min.css")) + "</style>"));
+            // tag. If that tag is edited or removed from the template, or Templates holds no
+            // Style.min.css, the preview renders without styles.
+            File.WriteAllText(Temp, rtbContent.Text.Replace("<style></style>", "<style>" + (File.Exists(stylePath) ? File.ReadAllText(stylePath) : "") + "</style>"));
         }
 
         private void btnBrowse_Click(object sender, EventArgs e)
@@ -117,7 +118,7 @@ namespace VELVALIA.Updater.Dialogs
             // The editable template keeps the empty style tag so the stylesheet can be inserted
             // again on the next write; only the preview copy holds the inlined CSS.
             File.WriteAllText(htmlPath, rtbContent.Text);
-            File.WriteAllText(Temp, rtbContent.Text.Replace("<style></style>", "<style>" + File.ReadAllText(Path.Combine(Directory.GetCurrentDirectory(), "Templates", "Style.min.css")) + "</style>"));
+            File.WriteAllText(Temp, rtbContent.Text.Replace("<style></style>", "<style>" + (File.Exists(stylePath) ? File.ReadAllText(stylePath) : "") + "</style>"));
         }
 
         private void btnUndo_Click(object sender, System.EventArgs e)
@@ -167,7 +168,7 @@ namespace VELVALIA.Updater.Dialogs
 				          "</body>\r\n"+
 				          "</html>";
                 File.WriteAllText(htmlPath, template);
-                File.WriteAllText(Temp, template.Replace("<style></style>", "<style>" + File.ReadAllText(Path.Combine(Directory.GetCurrentDirectory(), "Templates", "Style.min.css")) + "</style>"));
+                File.WriteAllText(Temp, template.Replace("<style></style>", "<style>" + (File.Exists(stylePath) ? File.ReadAllText(stylePath) : "") + "</style>"));
                 rtbContent.Text = template;
             }
             else

@@ -56,7 +56,8 @@ namespace VELVALIA.Updater.Dialogs
             txtResult.Text = res;
             txtAppConfig.Text = @"<add key=""security:connection.connection_string.encryptType"" value=""" + encodeType + @"""/>";
 
-            if (chkUseOwnKey.Checked)
+            // Only AES128 encrypts with the own key; DES and TripleDES keep their built-in keys.
+            if (chkUseOwnKey.Checked && encodeType == "AES128")
             {
                 txtAppConfig.Text += Environment.NewLine;
                 txtAppConfig.Text += @"<add key=""security:connection.connection_string.encryptKey"" value=""" + Crypto.EncryptAES128(encryptKey) + @"""/>";

@@ -340,11 +340,21 @@ namespace VELVALIA.Updater.Dialogs
             }
         }
 
+        /// <summary>
+        /// Binding selects the first customer; the customer selected before, or none, is selected
+        /// again instead, so rebinding does not change the client's customer.
+        /// </summary>
         void bindCustomers(List<Customer> customers)
         {
+            object selected = this.ddlCustomer.SelectedValue;
             this.ddlCustomer.DataSource    = customers;
             this.ddlCustomer.ValueMember   = "Code";
             this.ddlCustomer.DisplayMember = "Name";
+            this.ddlCustomer.SelectedIndex = -1;
+            if (selected != null)
+            {
+                this.ddlCustomer.SelectedValue = selected;
+            }
             this.ddlCustomer.Invalidate();
         }
 

@@ -81,18 +81,30 @@ namespace VELVALIA.Updater.Handlers
                         continue;
                     }
 
-                    // A pool that is already started or still stopping is left alone; starting
-                    // while it stops would fail.
-                    if (appPool.State == ObjectState.Started || appPool.State == ObjectState.Stopping)
+                    // A pool that is already started is left alone; one that is still stopping, as
+                    // right after Stop, is waited for, since starting while it stops would fail.
+                    if (appPool.State == ObjectState.Started)
                     {
                         continue;
                     }
 
+                    while (appPool.State == ObjectState.Stopping)
+                    {
+                        System.Threading.Thread.Sleep(1000);
+                    }
+
                     appPool.Start();
-                    // Keeps calling Start until the pool reports Started, with no delay or limit,
-                    // so a pool that never starts blocks here forever.
+                    // Calls Start again, a second apart, until the pool reports Started; a pool
+                    // that has not started after ten tries is reported.
+                    var tries = 0;
                     while (appPool.State != ObjectState.Started)
                     {
+                        if (++tries == 10)
+                        {
+                            throw new System.InvalidOperationException("The application pool " + appPool.Name + " does not start.");
+                        }
+
+                        System.Threading.Thread.Sleep(1000);
                         appPool.Start();
                     }
                 }
@@ -111,7 +123,7 @@ namespace VELVALIA.Updater.Handlers
                     }
 
                     // Stop does not wait for Stopped, so a Start right after may find the pool in
-                    // Stopping and skip it.
+                    // Stopping and waits for it.
                     if (appPool.State == ObjectState.Stopped || appPool.State == ObjectState.Stopping)
                     {
                         continue;
@@ -124,7 +136,7 @@ namespace VELVALIA.Updater.Handlers
 
         public static void ReStart(Application pool)
         {
-            // Stop must run first; see Start for a pool left in Stopping.
+            // Stop must run first; Start waits for a pool left in Stopping.
             Stop(pool);
             Start(pool);
         }

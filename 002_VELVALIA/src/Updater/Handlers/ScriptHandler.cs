@@ -20,14 +20,12 @@ namespace VELVALIA.Updater.Handlers
 
             if (file.Name.Contains("PY_DB_NAME"))
             {
-                // Files naming PY_DB_NAME run against the other database; this assumes wtDBName
-                // appears in the connection string only as the database name.
-                connectionString = connectionString.Replace(wtDBName, pyDbName);
+                // Files naming PY_DB_NAME run against the other database.
+                connectionString = new SqlConnectionStringBuilder(connectionString) { InitialCatalog = pyDbName }.ConnectionString;
             }
 
-            const string regexCode = @"^go";
-            // Splits on lines starting with "go", so the batch separator must open its line. A
-            // line such as "GOTO" or "government" at a line start also splits there.
+            const string regexCode = @"^\s*go\s*$";
+            // Splits on the batch separator "go", which stands on a line of its own.
             var stmtList = Regex.Split(File.ReadAllText(filePath).Replace("#PY_DB_NAME#", pyDbName).Replace("#WT_DB_NAME#", wtDBName), regexCode, RegexOptions.Multiline | RegexOptions.IgnoreCase).ToList();
 
             if (file.FullName.Contains("Function"))
@@ -90,9 +88,10 @@ namespace VELVALIA.Updater.Handlers
         {
             var files = Directory.GetFiles(path, "*.sql", SearchOption.AllDirectories).ToList();
             var i = 0;
+            Exception lastError = null;
             // Up to 5 passes, each rerunning only the files that failed, so scripts depending on
             // objects from later files succeed on a later pass. Files still failing after pass 5
-            // are dropped without error.
+            // are reported.
             for (var failed = files; failed.Count > 0 && i < 5; i++)
             {
                 failed = new List<string>();
@@ -114,13 +113,19 @@ namespace VELVALIA.Updater.Handlers
                     {
                         RunFile(connectionString, pyDbName, wtDBName,file);
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
                         failed.Add(file);
+                        lastError = ex;
                     }
                 }
 
                 files = failed;
+            }
+
+            if (files.Count > 0)
+            {
+                throw new InvalidOperationException("These scripts failed: " + string.Join(", ", files), lastError);
             }
         }
     }

@@ -56,6 +56,10 @@ namespace VELVALIA.Updater.Handlers
                     result = false;
                 }
             }
+            finally
+            {
+                service.Dispose();
+            }
 
             return result;
         }
@@ -84,6 +88,10 @@ namespace VELVALIA.Updater.Handlers
                 {
                     return false;
                 }
+            }
+            finally
+            {
+                service.Dispose();
             }
 
             return false;
@@ -132,6 +140,10 @@ namespace VELVALIA.Updater.Handlers
             catch (Exception)
             {
                 return false;
+            }
+            finally
+            {
+                service.Dispose();
             }
         }
 

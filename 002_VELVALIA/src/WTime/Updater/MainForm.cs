@@ -61,10 +61,12 @@ namespace VELVALIA.WTime.Updater
         public static log4net.ILog Logger { set => logger = value; }
 
         /// <summary>
-        /// An unknown type falls to the default branch and keeps the previous Protocol.
+        /// An unknown type falls to the default branch and keeps the previous Protocol. A protocol
+        /// that is replaced is disposed, which closes its connection.
         /// </summary>
         private void InitProtocol()
         {
+            var previous = Protocol;
             switch (ProtocolType)
             {
                 case TransferType.None:
@@ -78,6 +80,11 @@ namespace VELVALIA.WTime.Updater
                     break;
                 default:
                     break;
+            }
+
+            if (previous != Protocol)
+            {
+                (previous as IDisposable)?.Dispose();
             }
         }
 
@@ -116,7 +123,7 @@ namespace VELVALIA.WTime.Updater
             if (GlobalSettings.Cloud.Host.EndsWith(".asmx") || !protocol.CheckConnection())
             {
                 protocol.Dispose();
-                ftpClient = new FluentFTP.FtpClient(GlobalSettings.Cloud.FallbackHost, "updateuser", "FTP_PASSWORD_PLACEHOLDER");
+                ftpClient = new FluentFTP.FtpClient(GlobalSettings.Cloud.FallbackHost, GlobalSettings.Cloud.FallbackUser, GlobalSettings.Cloud.FallbackPassword);
                 protocol = new VELVALIA.Updater.BL.Protocol.FTPProtocol(ftpClient);
                 if (!protocol.CheckConnection())
                 {
@@ -126,8 +133,8 @@ namespace VELVALIA.WTime.Updater
                 else
                 {
                     GlobalSettings.Cloud.Host = GlobalSettings.Cloud.FallbackHost;
-                    GlobalSettings.Cloud.User = "updateuser";
-                    GlobalSettings.Cloud.Password = "FTP_PASSWORD_PLACEHOLDER";
+                    GlobalSettings.Cloud.User = GlobalSettings.Cloud.FallbackUser;
+                    GlobalSettings.Cloud.Password = GlobalSettings.Cloud.FallbackPassword;
                 }
             }
             return protocol;
@@ -187,10 +194,11 @@ namespace VELVALIA.WTime.Updater
             }
 
             XmlSerializer reader = new XmlSerializer(typeof(List<VELVALIA.Updater.BE.Product.Product>));
-            StreamReader file = new StreamReader(filePath);
-            Products = (List<VELVALIA.Updater.BE.Product.Product>)reader.Deserialize(file);
             // Closed before the loop so the file can be deleted below.
-            file.Close();
+            using (StreamReader file = new StreamReader(filePath))
+            {
+                Products = (List<VELVALIA.Updater.BE.Product.Product>)reader.Deserialize(file);
+            }
 
             foreach (var item in Products)
             {
