@@ -29,8 +29,13 @@ namespace VELVALIA.Updater.Tests
             var read = CSVHelper.CSVtoDataTable(path, ',');
             Assert.Equal(new[] { "Name", "Note" }, read.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             Assert.Equal(2, read.Rows.Count);
-            Assert.Equal(new object[] { "\"Ann\"", "\"9,2-3,2\"" }, read.Rows[0].ItemArray);
+            Assert.Equal(new object[] { "Ann", "9,2-3,2" }, read.Rows[0].ItemArray);
             Assert.Empty(CSVHelper.CSVtoDataTable(path + ".missing", ',').Rows);
+
+            // A short line leaves its missing fields empty.
+            File.AppendAllText(path, "\"Cy \"\"C\"\"\"" + nl);
+            read = CSVHelper.CSVtoDataTable(path, ',');
+            Assert.Equal(new object[] { "Cy \"C\"", System.DBNull.Value }, read.Rows[2].ItemArray);
         }
 
         [Fact]
@@ -42,9 +47,9 @@ namespace VELVALIA.Updater.Tests
                 var workbook = document.AddWorkbookPart();
                 workbook.Workbook = new Workbook();
                 var styles = workbook.AddNewPart<WorkbookStylesPart>();
-                styles.Stylesheet = new Stylesheet(new CellFormats(new CellFormat { NumberFormatId = 0 }));
+                styles.Stylesheet = new Stylesheet(new CellFormats(new CellFormat { NumberFormatId = 0 }, new CellFormat { NumberFormatId = 165 }, new CellFormat { NumberFormatId = 18 }));
                 var strings = workbook.AddNewPart<SharedStringTablePart>();
-                strings.SharedStringTable = new SharedStringTable(new[] { "Name", "Hours", "Ann", "Bob", "Day" }.Select(t => new SharedStringItem(new Text(t))));
+                strings.SharedStringTable = new SharedStringTable(new[] { "Name", "Hours", "Ann", "Bob", "Day", "When", "Note" }.Select(t => new SharedStringItem(new Text(t))));
                 var sheet = workbook.AddNewPart<WorksheetPart>();
                 Cell Text(string reference, int index) => new Cell { CellReference = reference, DataType = CellValues.SharedString, CellValue = new CellValue(index.ToString()) };
                 Cell Number(string reference, string value) => new Cell { CellReference = reference, CellValue = new CellValue(value) };
@@ -53,7 +58,13 @@ namespace VELVALIA.Updater.Tests
                     new Row(Text("A2", 2), Number("B2", "8")) { RowIndex = 2 },
                     new Row(Text("A3", 3), Number("B3", "7.5")) { RowIndex = 3 },
                     new Row(Number("C4", "45000")) { RowIndex = 4 }));
-                workbook.Workbook.AppendChild(new Sheets(new Sheet { Name = "Hours", SheetId = 1, Id = workbook.GetIdOfPart(sheet) }));
+                // Date and time formats: 165 (M/d/yy, also named DateLong) and 18 (h:mm AM/PM).
+                var times = workbook.AddNewPart<WorksheetPart>();
+                times.Worksheet = new Worksheet(new SheetDimension { Reference = "A1:B3" }, new SheetData(
+                    new Row(Text("A1", 5), Text("B1", 6)) { RowIndex = 1 },
+                    new Row(new Cell { CellReference = "A2", StyleIndex = 1, CellValue = new CellValue("45000.5") }, new Cell { CellReference = "B2", StyleIndex = 2, DataType = CellValues.String, CellValue = new CellValue("n/a") }) { RowIndex = 2 },
+                    new Row(new Cell { CellReference = "A3", StyleIndex = 2, CellValue = new CellValue("0.75") }) { RowIndex = 3 }));
+                workbook.Workbook.AppendChild(new Sheets(new Sheet { Name = "Hours", SheetId = 1, Id = workbook.GetIdOfPart(sheet) }, new Sheet { Name = "Times", SheetId = 2, Id = workbook.GetIdOfPart(times) }));
             }
 
             var table = OpenXmlHelper.ExcelWorksheetToDataTable(path, "Hours");
@@ -68,6 +79,14 @@ namespace VELVALIA.Updater.Tests
             table = OpenXmlHelper.ExcelWorksheetToDataTable(path, "Hours", scheme);
             Assert.Equal(7.5, table.Rows[1]["Hours"]);
             Assert.Equal(new System.DateTime(2023, 3, 15), table.Rows[2]["Day"]);
+
+            table = OpenXmlHelper.ExcelWorksheetToDataTable(path, "Times");
+            Assert.Equal(new object[] { new System.DateTime(2023, 3, 15).ToString("M/d/yy"), "n/a" }, table.Rows[0].ItemArray);
+            Assert.Equal("6:00 PM", table.Rows[1]["When"]);
+            scheme = new DataTable();
+            scheme.Columns.Add("When", typeof(System.DateTime));
+            table = OpenXmlHelper.ExcelWorksheetToDataTable(path, "Times", scheme);
+            Assert.Equal(new System.DateTime(2023, 3, 15, 12, 0, 0), table.Rows[0]["When"]);
 
             table = OpenXmlHelper.ReadExcel(path);
             Assert.Equal(new object[] { System.DBNull.Value, System.DBNull.Value, "45000" }, table.Rows[2].ItemArray);
@@ -105,6 +124,8 @@ namespace VELVALIA.Updater.Tests
             Assert.True(new FileInfo(small).Length < new FileInfo(jpg).Length);
 
             ImageHelper.Convert(jpg, ImageFormat.Png);
+            // Converting to its own format keeps the image.
+            ImageHelper.Convert(Path.Combine(dir, "photo.png"), ImageFormat.Png);
             Assert.Equal(ImageFormat.Png, ImageHelper.GetImageFormat(Path.Combine(dir, "photo.png")));
             using (var png = Image.FromFile(Path.Combine(dir, "photo.png")))
             {

@@ -354,7 +354,7 @@ namespace NorvoLix.Enums
         DATE24 = 6124,
         DATE25 = 6125,
         DATE26 = 6126,
-        DATE27 = 2167,
+        DATE27 = 6127,
 
         /// <summary>
         /// The no-frame group uses the 62 prefix, giving 621 to 625.
@@ -384,7 +384,7 @@ namespace NorvoLix.Enums
         PERIOD_FRAME13 = 6313,
         PERIOD_FRAME14 = 6314,
 
-        PERIOD1 = 614, 
+        PERIOD1 = 641, 
         PERIOD2 = 642,
         PERIOD3 = 643,
         PERIOD4 = 644,

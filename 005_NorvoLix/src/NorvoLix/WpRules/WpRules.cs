@@ -29,7 +29,12 @@ namespace NorvoLix.WpRules
         public object Clone()
         {
             RuleItem ri = new RuleItem();
+            ri.Row = Row;
+            ri.Nev = Nev;
+            ri.Ertek = Ertek;
+            ri.LanguageId = LanguageId;
             ri.ActualValue = ActualValue;
+            ri.OptionalValue = OptionalValue;
 
             return ri;
         }

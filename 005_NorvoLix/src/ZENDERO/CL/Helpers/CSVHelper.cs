@@ -29,12 +29,14 @@ namespace ZENDERO.CL.Helpers
                     {
                         /// Split every row with a spilter char, and not within  quotation mark's
                         /// In this way we can split a quoted string, like "9,2-3,2"
-                        string[] rows = Regex.Split(sr.ReadLine(), separatorChar + "(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
+                        string[] rows = Regex.Split(sr.ReadLine(), Regex.Escape(separatorChar.ToString()) + "(?=(?:[^\"]*\"[^\"]*\")*[^\"]*$)");
 
+                        /// A quoted value loses its quotes and its doubled quotes are made single,
+                        /// as DataTableToCSV writes them; the columns past a short row stay empty
                         DataRow dr = tableScheme.NewRow();
-                        for (int i = 0; i < tableScheme.Columns.Count; i++)
+                        for (int i = 0; i < tableScheme.Columns.Count && i < rows.Length; i++)
                         {
-                            dr[i] = rows[i];
+                            dr[i] = rows[i].Length > 1 && rows[i].StartsWith("\"") && rows[i].EndsWith("\"") ? rows[i].Substring(1, rows[i].Length - 2).Replace("\"\"", "\"") : rows[i];
                         }
                         tableScheme.Rows.Add(dr);
                     }
@@ -123,8 +125,7 @@ namespace ZENDERO.CL.Helpers
                 sb.Remove(--sb.Length, 0);
                 sb.Append(Environment.NewLine);
             }
-            int cp = 1252;
-            using (StreamWriter sw = new StreamWriter(exportToPath, true, System.Text.Encoding.GetEncoding(cp)))
+            using (StreamWriter sw = new StreamWriter(exportToPath, true, System.Text.Encoding.UTF8))
             {
                 sw.Write(sb.ToString());
                 sw.Close();

@@ -188,7 +188,7 @@ namespace ZENDERO.CL.Helpers
 
             //Handle all system types
             Type type = entity.GetType();
-            if (type == typeof(System.Delegate))
+            if (typeof(System.Delegate).IsAssignableFrom(type))
                 return "\tdelegate";
 
                 var properties = type.GetProperties(BindingFlags.Instance | BindingFlags.Public | BindingFlags.GetProperty);
@@ -307,7 +307,8 @@ namespace ZENDERO.CL.Helpers
             }
             catch
             {
-                return entity;
+                // A getter that fails, or an indexer read without an index, has no value to show.
+                return null;
             }
         }
 

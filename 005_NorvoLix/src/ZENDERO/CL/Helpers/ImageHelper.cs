@@ -53,12 +53,15 @@ namespace ZENDERO.CL.Helpers
             // becomes photo.png.
             string newFileName = filePath.Replace(file.Extension, "." + format.ToString().ToLower());
 
+            // Read before the delete below, which may remove the source itself when the new name
+            // is the same.
+            byte[] bytes = System.IO.File.ReadAllBytes(filePath);
             if (System.IO.File.Exists(newFileName))
                 System.IO.File.Delete(newFileName);
 
-            using (MemoryStream ms = new MemoryStream(System.IO.File.ReadAllBytes(filePath)))
+            using (MemoryStream ms = new MemoryStream(bytes))
+            using (Bitmap bitmap = new Bitmap(ms))
             {
-                Bitmap bitmap = new Bitmap(ms);
                 bitmap.Save(newFileName, format);
             }
         }
@@ -68,11 +71,10 @@ namespace ZENDERO.CL.Helpers
             if (!System.IO.File.Exists(path))
                 return null;
 
-            using (MemoryStream ms = new MemoryStream(System.IO.File.ReadAllBytes(path)))
-            {
-                Image image = new Bitmap(ms);
-                return image;
-            }
+            // The stream stays open: the bitmap reads from it for as long as it lives.
+            MemoryStream ms = new MemoryStream(System.IO.File.ReadAllBytes(path));
+            Image image = new Bitmap(ms);
+            return image;
         }
 
         /// <summary>

@@ -57,14 +57,16 @@ namespace ZENDERO.CL.Helpers
         {
             try
             {
-                MailMessage message = new MailMessage(from, to, subject, body);
-                message.IsBodyHtml = false;
+                using (MailMessage message = new MailMessage(from, to, subject, body))
+                {
+                    message.IsBodyHtml = false;
 
-                // Set up the mail client
-                SmtpClient mailer = new SmtpClient(smtp);
-
-                mailer.Send(message);
-                message.Dispose();
+                    // Set up the mail client
+                    using (SmtpClient mailer = new SmtpClient(smtp))
+                    {
+                        mailer.Send(message);
+                    }
+                }
                 return "";
             }
             catch (Exception e)

@@ -31,7 +31,8 @@ namespace ZENDERO.CL.Helpers
             {
                 page.Response.Redirect(page.ResolveClientUrl(url));
             }
-            catch (Exception exx)
+            // Redirect ends the response with a ThreadAbortException, which is no failure.
+            catch (Exception exx) when (!(exx is System.Threading.ThreadAbortException))
             {
                 Console.WriteLine(exx);
                 // The fallback transfers to the url as given, without ResolveClientUrl.

@@ -179,8 +179,9 @@ namespace ZENDERO.CL.Helpers
 			try
 			{
 				string[] cellAddresses = dimensions.Split(':');
-				// A one-cell dimension such as "A1" has no colon and ends up in the generic error
-				// below.
+				// A one-cell dimension such as "A1", as of an empty sheet, is both of its corners.
+				if (cellAddresses.Length == 1)
+					cellAddresses = new[] { dimensions, dimensions };
 				if (cellAddresses.Length != 2)
 					throw new Exception("Couldn't find exactly *two* CellAddresses in the dimension");
 
@@ -382,27 +383,36 @@ namespace ZENDERO.CL.Helpers
 				}
 				return 0;
 			}
-			// Only whole serial numbers are accepted, so a date stored with a time fraction such
-			// as 45000.5 fails int.TryParse and comes back as the raw text.
+			// The fraction of the serial number is the time of day, so 45000.5 is noon; a cell
+			// with no number gives no date, and other text comes back as it is.
 			if (cell.DataType?.Value == CellValues.Date || type == typeof(DateTime) || type == typeof(DateTime?))
 			{
-				int numValue;
-				if (!int.TryParse(value, out numValue))
+				double numValue;
+				if (!double.TryParse(value, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out numValue))
 				{
-					return value;
+					return string.IsNullOrWhiteSpace(value) ? null : value;
 				}
 				return DateTime.FromOADate(numValue);
 			}
-			// ToString of a duplicated enum value can return any of its names, so 14 or 165 may
-			// print as "Format14" or "DateShort"; the Time check covers 166 whatever name it gets,
-			// and other formatted ids depend on which name comes back.
-			if (format == CellFormats.Time || format.ToString().StartsWith("Format"))
+			// Duplicated enum values such as 14 (DateShort and Format14) are looked up by number,
+			// since ToString may give either name.
+			if (format == CellFormats.Time || DateFormatDictionary.ContainsKey((uint)format))
 			{
 				// The stored number is read with invariant culture as the OLE serial date, for
-				// example 0.5 is 12:00 on the OLE base date.
-				double number = Double.Parse(value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo);
+				// example 0.5 is 12:00 on the OLE base date. A blank or text value comes back as
+				// it is.
+				double number;
+				if (!Double.TryParse(value, System.Globalization.NumberStyles.AllowDecimalPoint, System.Globalization.NumberFormatInfo.InvariantInfo, out number))
+				{
+					return value;
+				}
 				var date = DateTime.FromOADate(number);
 				var formatString = GetCellFormat((uint)format);
+				// A 12-hour format keeps its "h" and shows AM or PM through "tt".
+				if (formatString.Contains("AM/PM"))
+				{
+					return date.ToString(formatString.Replace("AM/PM", "tt"), System.Globalization.CultureInfo.InvariantCulture);
+				}
 				if (formatString.Contains("h"))
 				{
 					// In .NET "h" is the 12-hour hour, so it is changed to "H" to give a 24-hour

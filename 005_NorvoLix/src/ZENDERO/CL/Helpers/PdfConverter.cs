@@ -318,16 +318,17 @@ namespace ZENDERO.CL.Helpers
             }
 
             var htmlToPdfPath = WebConfigurationManager.AppSettings["HtmlToPdfApplicationFilePath"];
-            // The content and result paths are not quoted, so paths with spaces would be split
-            // into separate arguments. -T, -B, -L and -R set the top, bottom, left and right
-            // margins.
-            string arguments = " " + ToString() + " -T 10 -B 5 -L 0 -R 0 " + HTMLContentFilePath + " " + ResultFileFullPath;
+            // The content and result paths are quoted, so paths with spaces stay one argument each.
+            // -T, -B, -L and -R set the top, bottom, left and right margins.
+            string arguments = " " + ToString() + " -T 10 -B 5 -L 0 -R 0 \"" + EscapeArgument(HTMLContentFilePath) + "\" \"" + EscapeArgument(ResultFileFullPath) + "\"";
             // The call blocks the request thread until the tool exits. The exit code is not
             // checked.
-            Process p = Process.Start(htmlToPdfPath, arguments);
-            if (p != null)
+            using (Process p = Process.Start(htmlToPdfPath, arguments))
             {
-                p.WaitForExit();
+                if (p != null)
+                {
+                    p.WaitForExit();
+                }
             }
         }
 
@@ -347,9 +348,9 @@ namespace ZENDERO.CL.Helpers
                 fileName = Guid.NewGuid().ToString("N");
             }
             Response.ContentType = ContentType;
-            // headerText becomes the download name without escaping. A blank name falls back to a
-            // random hex name.
-            Response.AppendHeader("Content-Disposition", $"attachment;Filename={fileName}.{Extension}");
+            // headerText becomes the download name, quoted, and encoded for names beyond ASCII. A
+            // blank name falls back to a random hex name.
+            Response.AppendHeader("Content-Disposition", "attachment;Filename=\"" + fileName.Replace("\"", "'") + "." + Extension + "\";filename*=UTF-8''" + Uri.EscapeDataString(fileName + "." + Extension));
             switch (ExportType)
             {
                 case ReportExportTypes.Pdf:
@@ -426,9 +427,8 @@ namespace ZENDERO.CL.Helpers
             HTMLContentFilePath = excelPath + fileName + "_content.html";
             HTMLFooterFilePath = excelPath + fileName + "_footer.html";
             GenerateHeaderFile(Title);
-            // Encoding.Default is the server's ANSI code page, which differs from the UTF-8 used
-            // for the other parts.
-            using (TextWriter textWriter = new StreamWriter(HTMLContentFilePath, false, Encoding.Default))
+            // Written as UTF-8, as the other parts are.
+            using (TextWriter textWriter = new StreamWriter(HTMLContentFilePath, false, Encoding.UTF8))
             {
                 textWriter.Write(content);
             }

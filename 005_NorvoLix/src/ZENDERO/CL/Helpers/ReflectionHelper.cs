@@ -99,8 +99,9 @@ namespace ZENDERO.CL.Helpers
                     if (propertyinfo.PropertyType.FullName.Contains("System.DateTime"))
                     {
                         // This compares the reference with "", not the string's contents. The
-                        // blank case has already been handled above.
-                        propertyinfo.SetValue(obj, value == "" ? (DateTime?)null : Helper.StringToDate(value.ToString()));
+                        // blank case has already been handled above. A DateTime is set as it is; a
+                        // string is read as for a DateTime property below.
+                        propertyinfo.SetValue(obj, value == "" ? (DateTime?)null : value is DateTime ? (DateTime)value : value.ToString().Length == 14 ? Helper.StringToDateTime(value.ToString()) : Helper.StringToDate(value.ToString()));
                     }
                     else if (propertyinfo.PropertyType.FullName.Contains("System.Double"))
                     {
@@ -108,7 +109,8 @@ namespace ZENDERO.CL.Helpers
                     }
                     else
                     {
-                        propertyinfo.SetValue(obj, value != "" ? value : null);
+                        // The value is converted to the underlying type, such as "5" to int.
+                        propertyinfo.SetValue(obj, value != "" ? Convert.ChangeType(value, Nullable.GetUnderlyingType(propertyinfo.PropertyType) ?? propertyinfo.PropertyType) : null);
                     }
                 }
             }

@@ -298,6 +298,7 @@ namespace ZENDERO.CL.Helpers
             catch (XmlException e)
             {
                 Console.WriteLine(e.Message);
+                throw;
             }
 
             return Serialization.XmlDocumentToString(xmlDoc);
@@ -424,9 +425,10 @@ namespace ZENDERO.CL.Helpers
 
             try
             {
-                StreamReader reader = new StreamReader(strFile);
-                returnValue = serializer.Deserialize(reader);
-                reader.Close();
+                using (StreamReader reader = new StreamReader(strFile))
+                {
+                    returnValue = serializer.Deserialize(reader);
+                }
             }
             catch (Exception)
             {
@@ -448,8 +450,10 @@ namespace ZENDERO.CL.Helpers
             {
                 HttpWebRequest request = System.Net.WebRequest.Create(url) as HttpWebRequest;
                 request.Method = "HEAD";
-                HttpWebResponse response = request.GetResponse() as HttpWebResponse;
-                return (response.StatusCode == HttpStatusCode.OK);
+                using (HttpWebResponse response = request.GetResponse() as HttpWebResponse)
+                {
+                    return (response.StatusCode == HttpStatusCode.OK);
+                }
             }
             catch
             {
@@ -602,7 +606,9 @@ namespace ZENDERO.CL.Helpers
                 XmlAttributeCollection attrsS = nodeS.Attributes;
                 string nameorkey = attrsS[attrname].Value;
 
-                string s = childnode + "[@" + attrname + "='" + nameorkey + "']";
+                // A value holding an apostrophe is quoted with double quotes.
+                string quote = nameorkey.Contains("'") ? "\"" : "'";
+                string s = childnode + "[@" + attrname + "=" + quote + nameorkey + quote + "]";
                 XmlNode nodeT = xmlNodeT.SelectSingleNode(s);
 
                 if (nodeT == null)

@@ -240,8 +240,8 @@ namespace ZENDERO.CL.Helpers
 
         bool IListSource.ContainsListCollection
         {
-            // Reported as true even though GetList returns this list itself.
-            get { return true; }
+            // GetList returns this list itself, a list of rows, not of lists.
+            get { return false; }
         }
         IList IListSource.GetList()
         {
